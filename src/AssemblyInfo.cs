@@ -1,0 +1,2 @@
+using System.Reflection;
+[assembly: AssemblyVersionAttribute("1.0.0.0")]
