@@ -8,7 +8,7 @@ namespace JMPATIENTINFOLib
   {
     private readonly Dictionary<string, string> patients = new Dictionary<string, string>();
 
-    public string strPatientID { get; set; } = "";
+    public string strPatientID { get; set; }
 
     public string strPatientInformation { get; set; }
 
